@@ -2,6 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// A point in time as a group or entry stores it; it is written to a file in a 5-byte form.
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwDate']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwDate", DoNotGenerateAcw=true)]
 	public class PwDate : global::Java.Lang.Object {

@@ -2,6 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// The header of a database file; PwDbOutput fills its seeds and IV.
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwDbHeader']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwDbHeader", DoNotGenerateAcw=true)]
 	public class PwDbHeader : global::Java.Lang.Object {

@@ -2,6 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// The 124-byte header of a version 3 (.kdb) file.
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwDbHeaderV3']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwDbHeaderV3", DoNotGenerateAcw=true)]
 	public class PwDbHeaderV3 : global::Com.Keepassdroid.Database.PwDbHeader {

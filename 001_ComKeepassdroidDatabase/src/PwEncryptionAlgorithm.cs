@@ -2,6 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// The cipher a database file is encrypted with (a Java enum: Rijndael or Twofish).
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwEncryptionAlgorithm']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwEncryptionAlgorithm", DoNotGenerateAcw=true)]
 	public class PwEncryptionAlgorithm : global::Java.Lang.Object {

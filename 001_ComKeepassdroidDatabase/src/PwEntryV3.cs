@@ -2,6 +2,10 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// An entry of a version 3 database; a new one has a random UUID, its times set to now and
+	/// its expiry set to never.
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwEntryV3']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwEntryV3", DoNotGenerateAcw=true)]
 	public class PwEntryV3 : global::Java.Lang.Object {

@@ -2,6 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// The 32-bit id of a version 3 group, as PwGroupV3.Id and PwDatabaseV3.NewGroupId hand it over.
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwGroupIdV3']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwGroupIdV3", DoNotGenerateAcw=true)]
 	public class PwGroupIdV3 : global::Java.Lang.Object {

@@ -2,6 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// Hands out one PwIconStandard per image id.
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwIconFactory']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwIconFactory", DoNotGenerateAcw=true)]
 	public class PwIconFactory : global::Java.Lang.Object {

@@ -2,6 +2,9 @@ using System;
 using Android.Runtime;
 
 namespace Com.Keepassdroid.Database {
+	/// <summary>
+	/// One of the standard icons, by image id.
+	/// </summary>
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.keepassdroid.database']/class[@name='PwIconStandard']"
 	[global::Android.Runtime.Register ("com/keepassdroid/database/PwIconStandard", DoNotGenerateAcw=true)]
 	public class PwIconStandard : global::Java.Lang.Object {
