@@ -11,7 +11,7 @@ namespace Android.Runtime {
 
         static IntPtr list_class, arraylist_class, id_size, id_get, id_set, id_add, id_insert, id_removeAt, id_indexOf, id_clear, id_arraylist_ctor;
 
-        internal readonly Type elementType;
+        readonly Type elementType;
 
         internal JavaList (IntPtr handle, JniHandleOwnership transfer, Type elementType) : base (handle, transfer)
         {
@@ -54,24 +54,15 @@ namespace Android.Runtime {
             return handle;
         }
 
-        internal static IntPtr ToJava (object value)
+        static IntPtr ToJava (object value)
         {
-            switch (value) {
-            case null:
-                return IntPtr.Zero;
-            case IJavaObject java:
-                return JNIEnv.ToLocalJniHandle (java);
-            case string text:
-                return JNIEnv.NewString (text);
-            default:
+            if (value != null && value is not IJavaObject)
                 throw new NotSupportedException ("Cannot hand a " + value.GetType () + " to Java.");
-            }
+            return JNIEnv.ToLocalJniHandle ((IJavaObject) value);
         }
 
-        internal object FromJava (IntPtr value)
+        object FromJava (IntPtr value)
         {
-            if (elementType == typeof (string))
-                return JNIEnv.GetString (value, JniHandleOwnership.TransferLocalRef);
             return Java.Lang.Object.GetObject (value, JniHandleOwnership.TransferLocalRef, elementType);
         }
 

@@ -33,7 +33,7 @@ namespace Android.Runtime {
                 return IntPtr.Zero;
             if (value is OutputStreamInvoker invoker)
                 return JNIEnv.NewLocalRef (invoker.javaStream);
-            return StreamCallbacks.NewAdapter (Class, ref id_ctor, value);
+            return StreamCallbacks.NewAdapter (Class, id_ctor, value);
         }
 
         [UnmanagedCallersOnly]
@@ -77,7 +77,7 @@ namespace Android.Runtime {
                 return IntPtr.Zero;
             if (value is InputStreamInvoker invoker)
                 return JNIEnv.NewLocalRef (invoker.javaStream);
-            return StreamCallbacks.NewAdapter (Class, ref id_ctor, value);
+            return StreamCallbacks.NewAdapter (Class, id_ctor, value);
         }
 
         [UnmanagedCallersOnly]
@@ -99,7 +99,7 @@ namespace Android.Runtime {
 
     static unsafe class StreamCallbacks {
 
-        internal static IntPtr NewAdapter (IntPtr klass, ref IntPtr ctor, Stream value)
+        internal static IntPtr NewAdapter (IntPtr klass, IntPtr ctor, Stream value)
         {
             var args = new JValue ((long) GCHandle.ToIntPtr (GCHandle.Alloc (value)));
             return JNIEnv.NewObject (klass, ctor, &args);

@@ -37,11 +37,6 @@ namespace Android.Views.Accessibility {
             }
         }
 
-        string GetText (string getter)
-        {
-            return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, getter, "()Ljava/lang/CharSequence;")), JniHandleOwnership.TransferLocalRef);
-        }
-
         unsafe void SetText (string setter, string value)
         {
             IntPtr native_value = JNIEnv.NewString (value);
@@ -55,29 +50,21 @@ namespace Android.Views.Accessibility {
         }
 
         public string ClassName {
-            [Register ("getClassName", "()Ljava/lang/CharSequence;", "")]
-            get { return GetText ("getClassName"); }
             [Register ("setClassName", "(Ljava/lang/CharSequence;)V", "")]
             set { SetText ("setClassName", value); }
         }
 
         public string PackageName {
-            [Register ("getPackageName", "()Ljava/lang/CharSequence;", "")]
-            get { return GetText ("getPackageName"); }
             [Register ("setPackageName", "(Ljava/lang/CharSequence;)V", "")]
             set { SetText ("setPackageName", value); }
         }
 
         public string Text {
             [Register ("getText", "()Ljava/lang/CharSequence;", "")]
-            get { return GetText ("getText"); }
-            [Register ("setText", "(Ljava/lang/CharSequence;)V", "")]
-            set { SetText ("setText", value); }
+            get { return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, JNIEnv.GetMethodID (class_ref, "getText", "()Ljava/lang/CharSequence;")), JniHandleOwnership.TransferLocalRef); }
         }
 
         public unsafe bool Password {
-            [Register ("isPassword", "()Z", "")]
-            get { return JNIEnv.CallBooleanMethod (Handle, JNIEnv.GetMethodID (class_ref, "isPassword", "()Z")); }
             [Register ("setPassword", "(Z)V", "")]
             set {
                 JValue* __args = stackalloc JValue [1];
@@ -87,8 +74,6 @@ namespace Android.Views.Accessibility {
         }
 
         public unsafe int WindowId {
-            [Register ("getWindowId", "()I", "")]
-            get { return JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getWindowId", "()I")); }
             [Register ("setWindowId", "(I)V", "")]
             set {
                 JValue* __args = stackalloc JValue [1];

@@ -3,7 +3,6 @@
 package android.view.accessibility;
 
 public class AccessibilityEvent {
-    public static final int TYPE_VIEW_FOCUSED = 8;
     public static final int TYPE_WINDOW_STATE_CHANGED = 32;
     public static final int TYPE_WINDOW_CONTENT_CHANGED = 2048;
 

@@ -43,10 +43,6 @@ public class AccessibilityNodeInfo {
         return text;
     }
 
-    public void setText(CharSequence text) {
-        this.text = text;
-    }
-
     public boolean isPassword() {
         return password;
     }
