@@ -57,6 +57,11 @@ namespace Tests {
             db.Super_addGroupTo (b, a1);
             Assert.Equal (2, b.Level);
             Assert.Equal (3, db.Groups.Count);
+
+            var c = Group ("C", null);
+            Group ("A2", a);
+            Assert.Equal (new [] { "A1", "A2" }, Names (db.GetGrpChildren (a)));
+            Assert.Empty (db.GetGrpChildren (c));
         }
 
         [Fact]
@@ -87,6 +92,8 @@ namespace Tests {
 
             db.Super_removeEntryFrom (entry, b);
             Assert.Empty (b.ChildEntries);
+            Assert.Single (db.Entries);
+            Assert.Throws<Java.Lang.Throwable> (() => db.Entries.RemoveAt (db.Entries.IndexOf (new PwEntryV3 ())));
             Assert.Single (db.Entries);
         }
 

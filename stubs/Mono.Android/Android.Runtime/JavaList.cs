@@ -66,15 +66,15 @@ namespace Android.Runtime {
             return Java.Lang.Object.GetObject (value, JniHandleOwnership.TransferLocalRef, elementType);
         }
 
-        /// <summary>Calls a List method that takes an index (unless index is -1) and an element.</summary>
-        unsafe IntPtr Call (IntPtr method, char returns, int index, object value)
+        /// <summary>Calls a List method that takes an index (unless index is null) and an element.</summary>
+        unsafe IntPtr Call (IntPtr method, char returns, int? index, object value)
         {
             IntPtr item = ToJava (value);
             try {
                 JValue* args = stackalloc JValue [2];
-                args [0] = new JValue (index);
+                args [0] = new JValue (index ?? 0);
                 args [1] = new JValue (item);
-                JValue* parms = index < 0 ? args + 1 : args;
+                JValue* parms = index == null ? args + 1 : args;
                 switch (returns) {
                 case 'L':
                     return JNIEnv.CallObjectMethod (Handle, method, parms);
@@ -115,7 +115,7 @@ namespace Android.Runtime {
 
         public int Add (object value)
         {
-            Call (id_add, 'Z', -1, value);
+            Call (id_add, 'Z', null, value);
             return Count - 1;
         }
 
@@ -123,7 +123,7 @@ namespace Android.Runtime {
 
         public bool Contains (object value) => IndexOf (value) >= 0;
 
-        public int IndexOf (object value) => (int) Call (id_indexOf, 'I', -1, value);
+        public int IndexOf (object value) => (int) Call (id_indexOf, 'I', null, value);
 
         public void Insert (int index, object value) => Call (id_insert, 'V', index, value);
 

@@ -286,9 +286,17 @@ public class PwDatabaseV3 {
         parent.touch(true, false);
     }
 
+    /** The flat list stays in tree order: the group follows the last group below its parent. */
     public void addGroupTo(PwGroupV3 newGroup, PwGroupV3 parent) {
         super_addGroupTo(newGroup, parent);
-        groups.add(newGroup);
+        int at = groups.indexOf(newGroup.getParent()) + 1;
+        if (at == 0) {
+            at = groups.size();
+        }
+        while (at < groups.size() && groups.get(at).level >= newGroup.level) {
+            at++;
+        }
+        groups.add(at, newGroup);
     }
 
     public void super_removeGroupFrom(PwGroupV3 remove, PwGroupV3 parent) {
