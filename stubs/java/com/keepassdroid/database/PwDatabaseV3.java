@@ -113,16 +113,16 @@ public class PwDatabaseV3 {
     }
 
     /**
-     * The master key encrypted numRounds times with AES-256-ECB under masterSeed2 and hashed, then
+     * The master key encrypted numRounds times with AES-256-ECB under transformSeed and hashed, then
      * hashed again behind masterSeed.
      */
-    public void makeFinalKey(byte[] masterSeed, byte[] masterSeed2, int numRounds) throws IOException {
+    public void makeFinalKey(byte[] masterSeed, byte[] transformSeed, int numRounds) throws IOException {
         if (masterKey == null) {
             throw new IllegalStateException("No master key set.");
         }
         try {
             Cipher cipher = Cipher.getInstance("AES/ECB/NoPadding");
-            cipher.init(Cipher.ENCRYPT_MODE, new SecretKeySpec(masterSeed2, "AES"));
+            cipher.init(Cipher.ENCRYPT_MODE, new SecretKeySpec(transformSeed, "AES"));
             byte[] transformed = masterKey.clone();
             for (int i = 0; i < numRounds; i++) {
                 cipher.update(transformed, 0, transformed.length, transformed, 0);

@@ -15,8 +15,8 @@ public abstract class PwDbOutput {
         mOS = os;
     }
 
-    public static PwDbOutput getInstance(PwDatabaseV3 pm, OutputStream os) {
-        return new PwDbV3Output(pm, os);
+    public static PwDbOutput getInstance(PwDatabaseV3 db, OutputStream os) {
+        return new PwDbV3Output(db, os);
     }
 
     /** Fills the header's master seed, encryption IV and transform seed with random bytes. */

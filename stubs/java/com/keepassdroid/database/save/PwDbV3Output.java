@@ -23,25 +23,25 @@ import javax.crypto.spec.IvParameterSpec;
 import javax.crypto.spec.SecretKeySpec;
 
 public class PwDbV3Output extends PwDbOutput {
-    private final PwDatabaseV3 mPM;
+    private final PwDatabaseV3 mDb;
 
-    public PwDbV3Output(PwDatabaseV3 pm, OutputStream os) {
+    public PwDbV3Output(PwDatabaseV3 db, OutputStream os) {
         super(os);
-        mPM = pm;
+        mDb = db;
     }
 
     public byte[] getFinalKey(PwDbHeader header) throws IOException {
         PwDbHeaderV3 h3 = (PwDbHeaderV3) header;
-        mPM.makeFinalKey(h3.masterSeed, h3.transformSeed, h3.numKeyEncRounds);
-        return mPM.finalKey;
+        mDb.makeFinalKey(h3.masterSeed, h3.transformSeed, h3.numKeyEncRounds);
+        return mDb.finalKey;
     }
 
     @Override
     public void output() throws IOException {
-        if (mPM.masterKey == null) {
+        if (mDb.masterKey == null) {
             throw new IllegalStateException("No master key set.");
         }
-        if (mPM.algorithm != PwEncryptionAlgorithm.Rijndael) {
+        if (mDb.algorithm != PwEncryptionAlgorithm.Rijndael) {
             throw new IOException("Only AES encryption is supported.");
         }
         ByteArrayOutputStream plain = new ByteArrayOutputStream();
@@ -62,11 +62,11 @@ public class PwDbV3Output extends PwDbOutput {
     public PwDbHeader outputHeader(OutputStream os) throws IOException {
         PwDbHeaderV3 header = new PwDbHeaderV3();
         header.flags = PwDbHeaderV3.FLAG_SHA2
-                | (mPM.algorithm == PwEncryptionAlgorithm.Twofish ? PwDbHeaderV3.FLAG_TWOFISH : PwDbHeaderV3.FLAG_RIJNDAEL);
+                | (mDb.algorithm == PwEncryptionAlgorithm.Twofish ? PwDbHeaderV3.FLAG_TWOFISH : PwDbHeaderV3.FLAG_RIJNDAEL);
         List<PwGroupV3> groups = groupsInTreeOrder();
         header.numGroups = groups.size();
         header.numEntries = entriesOf(groups).size();
-        header.numKeyEncRounds = (int) mPM.getNumRounds();
+        header.numKeyEncRounds = (int) mDb.getNumRounds();
         setIVs(header);
         ByteArrayOutputStream plain = new ByteArrayOutputStream();
         outputPlanGroupAndEntries(plain);
@@ -83,7 +83,7 @@ public class PwDbV3Output extends PwDbOutput {
     public void outputPlanGroupAndEntries(OutputStream os) throws IOException {
         List<PwGroupV3> groups = groupsInTreeOrder();
         for (PwGroupV3 group : groups) {
-            group.populateBlankFields(mPM);
+            group.populateBlankFields(mDb);
             new PwGroupOutputV3(group, os).output();
         }
         for (PwEntryV3 entry : entriesOf(groups)) {
@@ -93,7 +93,7 @@ public class PwDbV3Output extends PwDbOutput {
 
     private List<PwGroupV3> groupsInTreeOrder() {
         List<PwGroupV3> groups = new ArrayList<>();
-        addSubtree(mPM.rootGroup, groups);
+        addSubtree(mDb.rootGroup, groups);
         return groups;
     }
 

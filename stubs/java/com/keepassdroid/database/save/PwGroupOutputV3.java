@@ -28,27 +28,27 @@ public class PwGroupOutputV3 {
     public static final byte[] FLAGS_FIELD_SIZE = LONG_FOUR;
     public static final byte[] ZERO_FIELD_SIZE = {0, 0, 0, 0};
 
-    private final PwGroupV3 mPG;
+    private final PwGroupV3 mGroup;
     private final OutputStream mOS;
 
-    public PwGroupOutputV3(PwGroupV3 pg, OutputStream os) {
-        mPG = pg;
+    public PwGroupOutputV3(PwGroupV3 group, OutputStream os) {
+        mGroup = group;
         mOS = os;
     }
 
     public void output() throws IOException {
-        field(GROUPID_FIELD_TYPE, GROUPID_FIELD_SIZE, intBytes(mPG.groupId, 4));
-        byte[] name = (mPG.getName() == null ? "" : mPG.getName()).getBytes(StandardCharsets.UTF_8);
+        field(GROUPID_FIELD_TYPE, GROUPID_FIELD_SIZE, intBytes(mGroup.groupId, 4));
+        byte[] name = (mGroup.getName() == null ? "" : mGroup.getName()).getBytes(StandardCharsets.UTF_8);
         byte[] nameField = new byte[name.length + 1];
         System.arraycopy(name, 0, nameField, 0, name.length);
         field(NAME_FIELD_TYPE, intBytes(nameField.length, 4), nameField);
-        date(CREATE_FIELD_TYPE, mPG.tCreation);
-        date(MOD_FIELD_TYPE, mPG.tLastMod);
-        date(ACCESS_FIELD_TYPE, mPG.tLastAccess);
-        date(EXPIRE_FIELD_TYPE, mPG.tExpire);
-        field(IMAGEID_FIELD_TYPE, IMAGEID_FIELD_SIZE, intBytes(mPG.getIcon() == null ? 0 : mPG.getIcon().iconId, 4));
-        field(LEVEL_FIELD_TYPE, LEVEL_FIELD_SIZE, intBytes(mPG.level, 2));
-        field(FLAGS_FIELD_TYPE, FLAGS_FIELD_SIZE, intBytes(mPG.flags, 4));
+        date(CREATE_FIELD_TYPE, mGroup.tCreation);
+        date(MOD_FIELD_TYPE, mGroup.tLastMod);
+        date(ACCESS_FIELD_TYPE, mGroup.tLastAccess);
+        date(EXPIRE_FIELD_TYPE, mGroup.tExpire);
+        field(IMAGEID_FIELD_TYPE, IMAGEID_FIELD_SIZE, intBytes(mGroup.getIcon() == null ? 0 : mGroup.getIcon().iconId, 4));
+        field(LEVEL_FIELD_TYPE, LEVEL_FIELD_SIZE, intBytes(mGroup.level, 2));
+        field(FLAGS_FIELD_TYPE, FLAGS_FIELD_SIZE, intBytes(mGroup.flags, 4));
         field(END_FIELD_TYPE, ZERO_FIELD_SIZE, new byte[0]);
     }
 
